@@ -210,8 +210,10 @@ namespace video_club
 
         private void frmmain_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Ends the whole application, closing any other open forms too.
-            Application.Exit();
+            // Ends the whole application, closing any other open forms too. Application.Exit closes
+            // this form again; Mono has no guard against that, so skip the second call.
+            if (e.CloseReason != CloseReason.ApplicationExitCall)
+                Application.Exit();
         }
 
         private void اطلاعاتکاربریToolStripMenuItem_Click(object sender, EventArgs e)
