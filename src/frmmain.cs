@@ -31,12 +31,16 @@ namespace video_club
         {
             frmkeraye f = new frmkeraye();
             f.ShowDialog();
+            // Mono raises no Activated when a dialog closes, so refill here.
+            updatefill();
         }
 
         private void برگشتفیلمToolStripMenuItem_Click(object sender, EventArgs e)
         {
             frmbargasht f = new frmbargasht();
             f.ShowDialog();
+            // Mono raises no Activated when a dialog closes, so refill here.
+            updatefill();
         }
 
         private void گزارشToolStripMenuItem_Click(object sender, EventArgs e)
