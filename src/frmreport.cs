@@ -1,0 +1,24 @@
+using System;
+using System.Windows.Forms;
+
+namespace video_club
+{
+    public partial class frmreport : Form
+    {
+        public frmreport()
+        {
+            InitializeComponent();
+        }
+
+        private void frmreport_Load(object sender, EventArgs e)
+        {
+            tblmoshtariTableAdapter1.Fill(dataSet1.tblmoshtari);
+        }
+
+        private void cmbmoshtari_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (cmbmoshtari.SelectedValue is int mid)
+                tblkerayeTableAdapter1.FillBymid(dataSet1.tblkeraye, mid);
+        }
+    }
+}
