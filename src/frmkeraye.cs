@@ -14,6 +14,9 @@ namespace video_club
         {
             tblmoshtariTableAdapter1.Fill(dataSet1.tblmoshtari);
             tblfilmTableAdapter1.Fill(dataSet1.tblfilm);
+            // Mono's ComboBox does not move to the first row of a list filled after binding.
+            cmbmoshtari.SelectedIndex = tblmoshtariBindingSource.Position;
+            cmbfilm.SelectedIndex = tblfilmBindingSource.Position;
         }
 
         private void btnsave_Click(object sender, EventArgs e)

@@ -13,6 +13,8 @@ namespace video_club
         private void frmreport_Load(object sender, EventArgs e)
         {
             tblmoshtariTableAdapter1.Fill(dataSet1.tblmoshtari);
+            // Mono's ComboBox does not move to the first row of a list filled after binding.
+            cmbmoshtari.SelectedIndex = tblmoshtariBindingSource.Position;
         }
 
         private void cmbmoshtari_SelectedIndexChanged(object sender, EventArgs e)

@@ -31,6 +31,7 @@ public class LendingTests : Ui
     {
         With<frmkeraye>(() => Menu("امانتدادنفیلمToolStripMenuItem"), f =>
         {
+            Assert.Equal(new object[] { 1, 1 }, new[] { Find<ComboBox>(f, "cmbmoshtari").SelectedValue, Find<ComboBox>(f, "cmbfilm").SelectedValue });
             Assert.Equal(new[] { ".این فیلم موجود نیست" }, Answer(DialogResult.OK, () => Lend(f, 1, 3, "5000")));
             Assert.Equal(new[] { ".مبلغ باید عدد باشد" }, Answer(DialogResult.OK, () => Lend(f, 1, 1, "five")));
         });

@@ -16,7 +16,7 @@ public class ReportTests : Ui
     {
         With<frmreport>(() => Menu("گزارشToolStripMenuItem"), f =>
         {
-            Find<ComboBox>(f, "cmbmoshtari").SelectedValue = 1;
+            Assert.Equal(1, Find<ComboBox>(f, "cmbmoshtari").SelectedValue);
             DataGridView grid = Find<DataGridView>(f, "dgvreport");
             Assert.Equal(new[] { "شب", "Matrix" }, Column(grid, 0));
             Assert.Equal(new object[] { new DateTime(2026, 3, 1), new DateTime(2026, 3, 4), 1000 }, new[] { grid[1, 0].Value, grid[2, 0].Value, grid[3, 0].Value });
