@@ -49,6 +49,7 @@ namespace video_club
 
             this.txtpass.Location = new Point(15, 45);
             this.txtpass.Name = "txtpass";
+            this.txtpass.PasswordChar = '*';
             this.txtpass.Size = new Size(160, 21);
             this.txtpass.TabIndex = 1;
 
@@ -59,6 +60,7 @@ namespace video_club
 
             this.txtnewpass.Location = new Point(15, 75);
             this.txtnewpass.Name = "txtnewpass";
+            this.txtnewpass.PasswordChar = '*';
             this.txtnewpass.Size = new Size(160, 21);
             this.txtnewpass.TabIndex = 2;
 
