@@ -95,6 +95,10 @@ namespace video_club
                     updatefill();
                 }
             }
+            catch (MySqlConnector.MySqlException ex)
+            {
+                MessageBox.Show(ex.Message, "اخطار", MessageBoxButtons.OK);
+            }
             catch
             {
                 MessageBox.Show(".فیلدی برای حذف کردن یافت نشد", "اخطار", MessageBoxButtons.OK); 
@@ -142,6 +146,10 @@ namespace video_club
                 }
 
             }
+            catch (MySqlConnector.MySqlException ex)
+            {
+                MessageBox.Show(ex.Message, "اخطار", MessageBoxButtons.OK);
+            }
             catch
             {
                 MessageBox.Show(".فیلدی برای حذف کردن یافت نشد", "اخطار", MessageBoxButtons.OK);
@@ -171,6 +179,8 @@ namespace video_club
 
         private void btneditmoshtari_Click(object sender, EventArgs e)
         {
+            if (dgvsabtmoshtari.SelectedRows.Count == 0)
+                return;
             frmeditmoshtari f = new frmeditmoshtari();
             f.txtnamemoshtari.Text = dgvsabtmoshtari.SelectedRows[0].Cells[0].Value.ToString();
             f.txtfamilymoshtari.Text = dgvsabtmoshtari.SelectedRows[0].Cells[1].Value.ToString();
@@ -182,6 +192,8 @@ namespace video_club
 
         private void button1_Click(object sender, EventArgs e)
         {
+            if (dgvsabtfilm.SelectedRows.Count == 0)
+                return;
             frmeditfilm f = new frmeditfilm();
             // Column 2 (film type) is not passed to the edit form. The other indices follow the
             // grid's column order.

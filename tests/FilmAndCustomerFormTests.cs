@@ -1,3 +1,4 @@
+using System.Linq;
 using System.Windows.Forms;
 using video_club;
 using Xunit;
@@ -38,6 +39,10 @@ public class FilmAndCustomerFormTests : Ui
     [Fact]
     public void EditFilmStartsFromTheSelectedRowAndKeepsTheType()
     {
+        Find<TextBox>(main, "txtsearchfilm").Text = "none";
+        Find<Button>(main, "button1").PerformClick();
+        Assert.Empty(Application.OpenForms.OfType<frmeditfilm>());
+        Find<TextBox>(main, "txtsearchfilm").Text = "";
         Select(Grid("dgvsabtfilm"), 1);
         With<frmeditfilm>(Find<Button>(main, "button1").PerformClick, f =>
         {
@@ -65,6 +70,10 @@ public class FilmAndCustomerFormTests : Ui
     public void EditCustomerStartsFromTheSelectedRow()
     {
         Menu("ثبتمشتریToolStripMenuItem");
+        Find<TextBox>(main, "txtsearch").Text = "none";
+        Find<Button>(main, "btneditmoshtari").PerformClick();
+        Assert.Empty(Application.OpenForms.OfType<frmeditmoshtari>());
+        Find<TextBox>(main, "txtsearch").Text = "";
         Select(Grid("dgvsabtmoshtari"), 1);
         With<frmeditmoshtari>(Find<Button>(main, "btneditmoshtari").PerformClick, f =>
         {
