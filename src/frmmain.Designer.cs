@@ -45,7 +45,7 @@ namespace video_club
             this.dataSet1 = new video_club.DataSet1();
             this.txtsearchfilm = new DevComponents.DotNetBar.Controls.TextBoxX();
             this.labelX2 = new DevComponents.DotNetBar.LabelX();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btneditfilm = new System.Windows.Forms.Button();
             this.btnaddf = new System.Windows.Forms.Button();
             this.btndelf = new System.Windows.Forms.Button();
             this.tabPage2 = new System.Windows.Forms.TabPage();
@@ -109,7 +109,7 @@ namespace video_club
             this.tabPage1.Controls.Add(this.dgvsabtfilm);
             this.tabPage1.Controls.Add(this.txtsearchfilm);
             this.tabPage1.Controls.Add(this.labelX2);
-            this.tabPage1.Controls.Add(this.button1);
+            this.tabPage1.Controls.Add(this.btneditfilm);
             this.tabPage1.Controls.Add(this.btnaddf);
             this.tabPage1.Controls.Add(this.btndelf);
             this.tabPage1.Location = new System.Drawing.Point(4, 24);
@@ -227,18 +227,18 @@ namespace video_club
             this.labelX2.TabIndex = 24;
             this.labelX2.Text = "جستجو بر اساس نام";
             // 
-            // button1
+            // btneditfilm
             // 
-            this.button1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("button1.BackgroundImage")));
-            this.button1.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-            this.button1.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.button1.ImeMode = System.Windows.Forms.ImeMode.NoControl;
-            this.button1.Location = new System.Drawing.Point(474, 6);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(22, 22);
-            this.button1.TabIndex = 17;
-            this.button1.UseVisualStyleBackColor = true;
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btneditfilm.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btneditfilm.BackgroundImage")));
+            this.btneditfilm.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.btneditfilm.Cursor = System.Windows.Forms.Cursors.Hand;
+            this.btneditfilm.ImeMode = System.Windows.Forms.ImeMode.NoControl;
+            this.btneditfilm.Location = new System.Drawing.Point(474, 6);
+            this.btneditfilm.Name = "btneditfilm";
+            this.btneditfilm.Size = new System.Drawing.Size(22, 22);
+            this.btneditfilm.TabIndex = 17;
+            this.btneditfilm.UseVisualStyleBackColor = true;
+            this.btneditfilm.Click += new System.EventHandler(this.btneditfilm_Click);
             // 
             // btnaddf
             // 
@@ -574,7 +574,7 @@ namespace video_club
 
         private System.Windows.Forms.TabControl tabControl1;
         private System.Windows.Forms.TabPage tabPage1;
-        private System.Windows.Forms.Button button1;
+        private System.Windows.Forms.Button btneditfilm;
         private System.Windows.Forms.Button btnaddf;
         private System.Windows.Forms.Button btndelf;
         private System.Windows.Forms.TabPage tabPage2;

@@ -190,7 +190,7 @@ namespace video_club
 
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void btneditfilm_Click(object sender, EventArgs e)
         {
             if (dgvsabtfilm.SelectedRows.Count == 0)
                 return;

@@ -40,11 +40,11 @@ public class FilmAndCustomerFormTests : Ui
     public void EditFilmStartsFromTheSelectedRowAndKeepsTheType()
     {
         Find<TextBox>(main, "txtsearchfilm").Text = "none";
-        Find<Button>(main, "button1").PerformClick();
+        Find<Button>(main, "btneditfilm").PerformClick();
         Assert.Empty(Application.OpenForms.OfType<frmeditfilm>());
         Find<TextBox>(main, "txtsearchfilm").Text = "";
         Select(Grid("dgvsabtfilm"), 1);
-        With<frmeditfilm>(Find<Button>(main, "button1").PerformClick, f =>
+        With<frmeditfilm>(Find<Button>(main, "btneditfilm").PerformClick, f =>
         {
             Assert.Equal(new[] { "Matrix", "USA", "1999", "2", "1" }, new[] { f.txtnam.Text, f.txtcontry.Text, f.txtyear.Text, f.txtfid.Text, f.txtcount.Text });
             Assert.True(f.txtfid.ReadOnly);
