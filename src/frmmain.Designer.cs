@@ -74,7 +74,7 @@ namespace video_club
             this.ثبتمشتریToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
             this.اطلاعاتکاربریToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-            this.gsgfgsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.دربارهماToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.tblfilmTableAdapter1 = new video_club.DataSet1TableAdapters.tblfilmTableAdapter();
             this.tblmoshtariTableAdapter = new video_club.DataSet1TableAdapters.tblmoshtariTableAdapter();
             this.tabControl1.SuspendLayout();
@@ -509,7 +509,7 @@ namespace video_club
             this.عملیاتToolStripMenuItem,
             this.ثبتToolStripMenuItem,
             this.اطلاعاتکاربریToolStripMenuItem,
-            this.gsgfgsToolStripMenuItem});
+            this.دربارهماToolStripMenuItem});
             this.menuStrip1.Location = new System.Drawing.Point(0, 0);
             this.menuStrip1.Name = "menuStrip1";
             this.menuStrip1.RightToLeft = System.Windows.Forms.RightToLeft.Yes;
@@ -524,12 +524,12 @@ namespace video_club
             this.اطلاعاتکاربریToolStripMenuItem.Text = "تغییر رمز";
             this.اطلاعاتکاربریToolStripMenuItem.Click += new System.EventHandler(this.اطلاعاتکاربریToolStripMenuItem_Click);
             // 
-            // gsgfgsToolStripMenuItem
+            // دربارهماToolStripMenuItem
             // 
-            this.gsgfgsToolStripMenuItem.Name = "gsgfgsToolStripMenuItem";
-            this.gsgfgsToolStripMenuItem.Size = new System.Drawing.Size(63, 20);
-            this.gsgfgsToolStripMenuItem.Text = "در باره ما";
-            this.gsgfgsToolStripMenuItem.Click += new System.EventHandler(this.gsgfgsToolStripMenuItem_Click);
+            this.دربارهماToolStripMenuItem.Name = "دربارهماToolStripMenuItem";
+            this.دربارهماToolStripMenuItem.Size = new System.Drawing.Size(63, 20);
+            this.دربارهماToolStripMenuItem.Text = "در باره ما";
+            this.دربارهماToolStripMenuItem.Click += new System.EventHandler(this.دربارهماToolStripMenuItem_Click);
             // 
             // tblfilmTableAdapter1
             // 
@@ -604,7 +604,7 @@ namespace video_club
         private DataSet1TableAdapters.tblfilmTableAdapter tblfilmTableAdapter1;
         private System.Windows.Forms.BindingSource tblmoshtariBindingSource;
         private DataSet1TableAdapters.tblmoshtariTableAdapter tblmoshtariTableAdapter;
-        private System.Windows.Forms.ToolStripMenuItem gsgfgsToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem دربارهماToolStripMenuItem;
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.DataGridViewTextBoxColumn titleDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn contryDataGridViewTextBoxColumn;

@@ -219,7 +219,7 @@ namespace video_club
             tblmoshtariTableAdapter.UpdateQuery(dgvsabtmoshtari.SelectedRows[0].Cells[0].Value.ToString(), dgvsabtmoshtari.SelectedRows[0].Cells[1].Value.ToString(),dgvsabtmoshtari.SelectedRows[0].Cells[2].Value.ToString(), int.Parse(dgvsabtmoshtari.SelectedRows[0].Cells[3].Value.ToString())); 
         }
 
-        private void gsgfgsToolStripMenuItem_Click(object sender, EventArgs e)
+        private void دربارهماToolStripMenuItem_Click(object sender, EventArgs e)
         {
             tabControl1.SelectTab(2);
         }

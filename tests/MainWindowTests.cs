@@ -87,7 +87,7 @@ public class MainWindowTests : Ui
         TabControl tabs = Find<TabControl>(main, "tabControl1");
         Menu("ثبتمشتریToolStripMenuItem");
         Assert.Equal(1, tabs.SelectedIndex);
-        Menu("gsgfgsToolStripMenuItem");
+        Menu("دربارهماToolStripMenuItem");
         Assert.Equal(2, tabs.SelectedIndex);
         Menu("ثبتفیلمToolStripMenuItem");
         Assert.Equal(0, tabs.SelectedIndex);
