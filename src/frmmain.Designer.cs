@@ -37,7 +37,7 @@ namespace video_club
             this.dgvsabtfilm = new DevComponents.DotNetBar.Controls.DataGridViewX();
             this.titleDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.contryDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.dataGridViewTextBoxColumn1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.filmtypeDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.yearDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.fidDataGridViewTextBoxColumn = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.count = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -130,7 +130,7 @@ namespace video_club
             this.dgvsabtfilm.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.titleDataGridViewTextBoxColumn,
             this.contryDataGridViewTextBoxColumn,
-            this.dataGridViewTextBoxColumn1,
+            this.filmtypeDataGridViewTextBoxColumn,
             this.yearDataGridViewTextBoxColumn,
             this.fidDataGridViewTextBoxColumn,
             this.count});
@@ -165,11 +165,11 @@ namespace video_club
             this.contryDataGridViewTextBoxColumn.HeaderText = "کشور سازنده";
             this.contryDataGridViewTextBoxColumn.Name = "contryDataGridViewTextBoxColumn";
             // 
-            // dataGridViewTextBoxColumn1
+            // filmtypeDataGridViewTextBoxColumn
             // 
-            this.dataGridViewTextBoxColumn1.DataPropertyName = "filmtype";
-            this.dataGridViewTextBoxColumn1.HeaderText = "نوع فیلم";
-            this.dataGridViewTextBoxColumn1.Name = "dataGridViewTextBoxColumn1";
+            this.filmtypeDataGridViewTextBoxColumn.DataPropertyName = "filmtype";
+            this.filmtypeDataGridViewTextBoxColumn.HeaderText = "نوع فیلم";
+            this.filmtypeDataGridViewTextBoxColumn.Name = "filmtypeDataGridViewTextBoxColumn";
             // 
             // yearDataGridViewTextBoxColumn
             // 
@@ -608,7 +608,7 @@ namespace video_club
         private System.Windows.Forms.TabPage tabPage3;
         private System.Windows.Forms.DataGridViewTextBoxColumn titleDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn contryDataGridViewTextBoxColumn;
-        private System.Windows.Forms.DataGridViewTextBoxColumn dataGridViewTextBoxColumn1;
+        private System.Windows.Forms.DataGridViewTextBoxColumn filmtypeDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn yearDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn fidDataGridViewTextBoxColumn;
         private System.Windows.Forms.DataGridViewTextBoxColumn count;
