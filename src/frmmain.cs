@@ -82,10 +82,10 @@ namespace video_club
                 // country, type, year, fid, count. Reordering the columns changes which value is
                 // deleted. If no row is selected, SelectedRows[0] throws and the catch shows the
                 // not-found message.
-                int a = int.Parse(dgvsabtfilm.SelectedRows[0].Cells[4].Value.ToString());
+                int fid = int.Parse(dgvsabtfilm.SelectedRows[0].Cells[4].Value.ToString());
                 if (MessageBox.Show("آیا می خواهید حذف کنید؟", "اخطار", MessageBoxButtons.YesNoCancel) == DialogResult.Yes)
                 {
-                    tblfilmTableAdapter1.DeleteQuery(a);
+                    tblfilmTableAdapter1.DeleteQuery(fid);
 
                     updatefill();
                 }
@@ -131,12 +131,12 @@ namespace video_club
             try
             {
                 // Cells[3] is the customer id ("mid"), based on the order fname, lname, tell, mid.
-                int a = int.Parse(dgvsabtmoshtari.SelectedRows[0].Cells[3].Value.ToString());
+                int mid = int.Parse(dgvsabtmoshtari.SelectedRows[0].Cells[3].Value.ToString());
 
                 DialogResult dr = MessageBox.Show("آیا می خواهید حذف کنید؟", "اخطار", MessageBoxButtons.YesNoCancel);
                 if (dr == DialogResult.Yes)
                 {
-                    tblmoshtariTableAdapter.DeleteQuery(a);
+                    tblmoshtariTableAdapter.DeleteQuery(mid);
 
                     updatefill();
                 }
